@@ -1,0 +1,6 @@
+namespace AfiliacionesGardevia.ViewModels
+{
+    public interface IHomePageViewModel
+    {
+    }
+}
