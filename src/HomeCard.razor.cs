@@ -12,6 +12,6 @@ namespace AfiliacionesGardevia.Shared
         /// <summary>
         /// The sidebar starts expanded; the component keeps this state itself, apart from VM.
         /// </summary>
-        private bool sidebar1Expanded = true;
+        private bool sidebarExpanded = true;
     }
 }
